@@ -401,7 +401,7 @@ namespace RenbeNia
         {
             if (frm != null)
             {
-                frm.degisiklikvar = (eklenen > 0);
+                frm.degisiklikvar |= (eklenen > 0);
                 frm.BTyenile.PerformClick();
             }
         }

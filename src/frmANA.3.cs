@@ -586,6 +586,8 @@ namespace RenbeNia
 
         private void frmANA_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono'da Application.Exit bu olayı yeniden tetikler; sonsuz döngüye girmesin.
+            FormClosing -= frmANA_FormClosing;
             Application.Exit();
             Application.ExitThread();
         }

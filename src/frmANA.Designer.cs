@@ -846,15 +846,16 @@ namespace RenbeNia
             // 
             // dtpTEKtarih
             // 
-            this.dtpTEKtarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpTEKtarih.CustomFormat = "dd.MM.yyyy HH:mm:ss";
+            this.dtpTEKtarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpTEKtarih.Location = new System.Drawing.Point(230, 363);
             this.dtpTEKtarih.Name = "dtpTEKtarih";
-            this.dtpTEKtarih.Size = new System.Drawing.Size(95, 20);
+            this.dtpTEKtarih.Size = new System.Drawing.Size(140, 20);
             this.dtpTEKtarih.TabIndex = 12;
             // 
             // mtTEKsaat
             // 
-            this.mtTEKsaat.Location = new System.Drawing.Point(335, 363);
+            this.mtTEKsaat.Location = new System.Drawing.Point(380, 363);
             this.mtTEKsaat.Mask = "00:00";
             this.mtTEKsaat.Name = "mtTEKsaat";
             this.mtTEKsaat.Size = new System.Drawing.Size(45, 20);
@@ -1015,15 +1016,16 @@ namespace RenbeNia
             // 
             // dtpCOKtarih
             // 
-            this.dtpCOKtarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCOKtarih.CustomFormat = "dd.MM.yyyy HH:mm:ss";
+            this.dtpCOKtarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpCOKtarih.Location = new System.Drawing.Point(470, 298);
             this.dtpCOKtarih.Name = "dtpCOKtarih";
-            this.dtpCOKtarih.Size = new System.Drawing.Size(95, 20);
+            this.dtpCOKtarih.Size = new System.Drawing.Size(140, 20);
             this.dtpCOKtarih.TabIndex = 11;
             // 
             // mtCOKsaat
             // 
-            this.mtCOKsaat.Location = new System.Drawing.Point(575, 298);
+            this.mtCOKsaat.Location = new System.Drawing.Point(620, 298);
             this.mtCOKsaat.Mask = "00:00";
             this.mtCOKsaat.Name = "mtCOKsaat";
             this.mtCOKsaat.Size = new System.Drawing.Size(45, 20);
@@ -1285,15 +1287,16 @@ namespace RenbeNia
             // 
             // dtpGSMStarih
             // 
-            this.dtpGSMStarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpGSMStarih.CustomFormat = "dd.MM.yyyy HH:mm:ss";
+            this.dtpGSMStarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpGSMStarih.Location = new System.Drawing.Point(520, 400);
             this.dtpGSMStarih.Name = "dtpGSMStarih";
-            this.dtpGSMStarih.Size = new System.Drawing.Size(95, 20);
+            this.dtpGSMStarih.Size = new System.Drawing.Size(140, 20);
             this.dtpGSMStarih.TabIndex = 18;
             // 
             // mtGSMSsaat
             // 
-            this.mtGSMSsaat.Location = new System.Drawing.Point(625, 400);
+            this.mtGSMSsaat.Location = new System.Drawing.Point(670, 400);
             this.mtGSMSsaat.Mask = "00:00";
             this.mtGSMSsaat.Name = "mtGSMSsaat";
             this.mtGSMSsaat.Size = new System.Drawing.Size(45, 20);
@@ -1474,15 +1477,16 @@ namespace RenbeNia
             // 
             // dtpESMStarih
             // 
-            this.dtpESMStarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpESMStarih.CustomFormat = "dd.MM.yyyy HH:mm:ss";
+            this.dtpESMStarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpESMStarih.Location = new System.Drawing.Point(520, 375);
             this.dtpESMStarih.Name = "dtpESMStarih";
-            this.dtpESMStarih.Size = new System.Drawing.Size(95, 20);
+            this.dtpESMStarih.Size = new System.Drawing.Size(140, 20);
             this.dtpESMStarih.TabIndex = 13;
             // 
             // mtESMSsaat
             // 
-            this.mtESMSsaat.Location = new System.Drawing.Point(625, 375);
+            this.mtESMSsaat.Location = new System.Drawing.Point(670, 375);
             this.mtESMSsaat.Mask = "00:00";
             this.mtESMSsaat.Name = "mtESMSsaat";
             this.mtESMSsaat.Size = new System.Drawing.Size(45, 20);
@@ -1592,15 +1596,16 @@ namespace RenbeNia
             // 
             // dtpKMESAJtarih
             // 
-            this.dtpKMESAJtarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpKMESAJtarih.CustomFormat = "dd.MM.yyyy HH:mm:ss";
+            this.dtpKMESAJtarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpKMESAJtarih.Location = new System.Drawing.Point(360, 383);
             this.dtpKMESAJtarih.Name = "dtpKMESAJtarih";
-            this.dtpKMESAJtarih.Size = new System.Drawing.Size(95, 20);
+            this.dtpKMESAJtarih.Size = new System.Drawing.Size(140, 20);
             this.dtpKMESAJtarih.TabIndex = 6;
             // 
             // mtKMESAJsaat
             // 
-            this.mtKMESAJsaat.Location = new System.Drawing.Point(465, 383);
+            this.mtKMESAJsaat.Location = new System.Drawing.Point(510, 383);
             this.mtKMESAJsaat.Mask = "00:00";
             this.mtKMESAJsaat.Name = "mtKMESAJsaat";
             this.mtKMESAJsaat.Size = new System.Drawing.Size(45, 20);

@@ -77,7 +77,7 @@ namespace RenbeNia {
         }
 
         private void kisiduzenle_FormClosed(object sender, FormClosedEventArgs e) {
-            if(frm != null) { frm.degisiklikvar = aa > 0 ? true : false; frm.BTyenile.PerformClick(); }
+            if(frm != null) { frm.degisiklikvar |= aa > 0; frm.BTyenile.PerformClick(); }
             if(frmA != null) {
                 frmA.gruplarigoster();
             }
