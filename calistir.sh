@@ -20,15 +20,12 @@ dotnet stubs/SmsServis/bin/Release/net10.0/SmsServis.dll "$veri" > /tmp/smsservi
 servis=$!
 trap 'kill $servis' EXIT
 for i in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/80) 2>/dev/null && break; sleep 0.2; done
-if [ -z "$DISPLAY" ]; then
-  Xvfb :99 -screen 0 1280x800x24 > /dev/null 2>&1 &
-  xvfb=$!
-  trap 'kill $servis $xvfb' EXIT
-  export DISPLAY=:99
-fi
+# without a display the forms run on a virtual one (Xvfb)
+ekran=()
+[ -n "$DISPLAY" ] || ekran=(xvfb-run -a -s "-screen 0 1280x800x24")
 if [ "$1" = test ]; then
-  dotnet test tests -nologo
+  "${ekran[@]}" dotnet test tests -nologo
 else
   dotnet build src -nologo -v q
-  mono src/bin/Debug/net48/RenbeNia.exe
+  "${ekran[@]}" mono src/bin/Debug/net48/RenbeNia.exe
 fi
