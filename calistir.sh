@@ -24,7 +24,7 @@ for i in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/80) 2>/dev/null && break; sl
 ekran=()
 [ -n "$DISPLAY" ] || ekran=(xvfb-run -a -s "-screen 0 1280x800x24")
 if [ "$1" = test ]; then
-  "${ekran[@]}" dotnet test tests -nologo
+  "${ekran[@]}" dotnet test tests -nologo "${@:2}"
 else
   dotnet build src -nologo -v q
   "${ekran[@]}" mono src/bin/Debug/net48/RenbeNia.exe

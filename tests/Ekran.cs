@@ -44,6 +44,7 @@ namespace RenbeNia.Tests
         readonly HashSet<Form> onceki;
         readonly System.Windows.Forms.Timer saat = new System.Windows.Forms.Timer { Interval = 50 };
         string girdi;
+        Exception hata;
         string dosya;
 
         public Ekran()
@@ -126,7 +127,11 @@ namespace RenbeNia.Tests
                     if (eylem.Value == null) continue;
                     gorulen.Add(form);
                     eylemler.Remove(eylem);
-                    form.BeginInvoke((MethodInvoker)(() => eylem.Value(form)));
+                    form.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { eylem.Value(form); }
+                        catch (Exception h) { hata = hata ?? h; form.Close(); }
+                    }));
                 }
             }
         }
@@ -137,6 +142,7 @@ namespace RenbeNia.Tests
             var son = DateTime.Now.AddMilliseconds(sure);
             while (!kosul())
             {
+                if (hata != null) throw new InvalidOperationException("Açılan pencerede hata", hata);
                 if (DateTime.Now > son) throw new TimeoutException("Beklenen olmadı. Mesajlar: " + string.Join(" / ", Mesajlar));
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -199,6 +205,7 @@ namespace RenbeNia.Tests
             saat.Dispose();
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f)).Reverse().ToArray())
                 if (form.InvokeRequired) form.Invoke((MethodInvoker)form.Dispose); else form.Dispose();
+            if (hata != null) throw new InvalidOperationException("Açılan pencerede hata", hata);
         }
     }
 }

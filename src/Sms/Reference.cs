@@ -147,9 +147,22 @@ namespace RenbeNia.Sms {
         public LorrarioSmsWebServicePortTypeClient() {
         }
         
+        // Mono's HTTP channel can wait for ever when it is called on a window's thread: what it
+        // waits for is posted to that same thread. The call runs without that thread's context.
+        private static T Baglamsiz<T>(System.Func<T> cagri) {
+            System.Threading.SynchronizationContext baglam = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return cagri();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(baglam);
+            }
+        }
+        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RenbeNia.Sms.UyeBilgisiSorgulaResponse RenbeNia.Sms.LorrarioSmsWebServicePortType.UyeBilgisiSorgula(RenbeNia.Sms.UyeBilgisiSorgulaRequest request) {
-            return base.Channel.UyeBilgisiSorgula(request);
+            return Baglamsiz(() => base.Channel.UyeBilgisiSorgula(request));
         }
         
         public string UyeBilgisiSorgula(string kullanicino, string kullaniciadi, string sifre) {
@@ -163,7 +176,7 @@ namespace RenbeNia.Sms {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RenbeNia.Sms.OrjinatorSorgulaResponse RenbeNia.Sms.LorrarioSmsWebServicePortType.OrjinatorSorgula(RenbeNia.Sms.OrjinatorSorgulaRequest request) {
-            return base.Channel.OrjinatorSorgula(request);
+            return Baglamsiz(() => base.Channel.OrjinatorSorgula(request));
         }
         
         public string OrjinatorSorgula(string kullanicino, string kullaniciadi, string sifre, string orjinator) {
@@ -178,7 +191,7 @@ namespace RenbeNia.Sms {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RenbeNia.Sms.TekSmsiBirdenCokNumarayaGonderResponse RenbeNia.Sms.LorrarioSmsWebServicePortType.TekSmsiBirdenCokNumarayaGonder(RenbeNia.Sms.TekSmsiBirdenCokNumarayaGonderRequest request) {
-            return base.Channel.TekSmsiBirdenCokNumarayaGonder(request);
+            return Baglamsiz(() => base.Channel.TekSmsiBirdenCokNumarayaGonder(request));
         }
         
         public string TekSmsiBirdenCokNumarayaGonder(string kullanicino, string kullaniciadi, string sifre, string orjinator, string numaralar, string mesaj, string zaman, string zamanasimi, string tip) {
@@ -198,7 +211,7 @@ namespace RenbeNia.Sms {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RenbeNia.Sms.HerBirNumarayaFarkliSmsGonderResponse RenbeNia.Sms.LorrarioSmsWebServicePortType.HerBirNumarayaFarkliSmsGonder(RenbeNia.Sms.HerBirNumarayaFarkliSmsGonderRequest request) {
-            return base.Channel.HerBirNumarayaFarkliSmsGonder(request);
+            return Baglamsiz(() => base.Channel.HerBirNumarayaFarkliSmsGonder(request));
         }
         
         public string HerBirNumarayaFarkliSmsGonder(string kullanicino, string kullaniciadi, string sifre, string orjinator, string numaramesaj, string zaman, string zamanasimi, string tip) {
