@@ -44,6 +44,9 @@ namespace RenbeNia {
                 kisi.Lkullanicino.Text = kullanicino;
                 kisi.ShowDialog();
             }
+            // Mono keeps this form disabled until the dialog's modal loop ends, so the dialog's
+            // BTyenile.PerformClick on closing does nothing there; the grid is reloaded here.
+            veritabaniniyukle(grupadi, kullanicino);
         }
 
         private void BTduzenle_Click(object sender, EventArgs e) {
@@ -71,6 +74,7 @@ namespace RenbeNia {
                 kisi.CBeyok.Checked = !evlilikvar;
                 kisi.ShowDialog();
             }
+            veritabaniniyukle(grupadi, kullanicino);
         }
 
         private void BTsil_Click(object sender, EventArgs e) {
@@ -99,6 +103,7 @@ namespace RenbeNia {
                 excel.excelgrupismi.SelectedIndex = 0;
                 excel.ShowDialog();
             }
+            veritabaniniyukle(grupadi, kullanicino);
         }
 
         private void BTyenile_Click(object sender, EventArgs e) {

@@ -86,6 +86,7 @@ namespace RenbeNia.Tests
                         k.Tad.Text = "Zeynep";
                         k.Tsoyad.Text = "Ak";
                         k.Tnumara.Text = "5051234567";
+                        k.CBdyok.Checked = true;
                         K<Button>(k, "BTtamam").PerformClick();
                     });
                     K<Button>(g, "BTekle").PerformClick();
@@ -204,6 +205,7 @@ namespace RenbeNia.Tests
                 K<ToolStripMenuItem>(ana, "Sablonteklismsicinkullan").PerformClick();
                 Assert.Equal("Yeni metin", tek.Text);
                 Assert.Equal("Yeni metin", new ortak1().select_sorgusu("Select sablon from sablonlar where sablonismi='KAMPANYA'").Rows[0][0]);
+                K<ToolStripButton>(ana, "solPanel_SablonDuzenle").PerformClick();
                 liste.SelectedItem = "KAMPANYA";
                 ekran.Cevap(true);
                 K<Button>(ana, "BTsablonsil").PerformClick();
