@@ -114,6 +114,8 @@ namespace RenbeNia.Tests
                         K<Button>(x, "BTtamam").PerformClick();
                     });
                     K<Button>(g, "BTexcel").PerformClick();
+                    ekran.Acilinca<kisiduzenle>(k => K<Button>(k, "BTiptal").PerformClick());
+                    K<Button>(g, "BTekle").PerformClick();
                     g.Close();
                 });
                 K<Button>(ana, "BTgrupduzenle").PerformClick();
