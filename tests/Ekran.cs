@@ -149,12 +149,6 @@ namespace RenbeNia.Tests
             }
         }
 
-        public void Bekle(int sure)
-        {
-            var son = DateTime.Now.AddMilliseconds(sure);
-            Bekle(() => DateTime.Now > son, sure + 1000);
-        }
-
         /// <summary>Waits for a message box whose text contains the given part.</summary>
         public void Mesaj(string parca)
         {
