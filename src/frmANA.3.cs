@@ -588,6 +588,8 @@ namespace RenbeNia
         {
             // Mono'da Application.Exit bu olayı yeniden tetikler; sonsuz döngüye girmesin.
             FormClosing -= frmANA_FormClosing;
+            // Mono tepsi simgesini çıkışta kaldırmazsa sonradan kapanmış X bağlantısında çöker.
+            nTfyicn.Dispose();
             Application.Exit();
             Application.ExitThread();
         }

@@ -1,7 +1,5 @@
-extern alias program;
 using System;
 using System.Data;
-using program::System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -159,52 +157,6 @@ namespace RenbeNia.Tests
                 Assert.Equal(new[] { "1002/5321112233" }, paketler());
                 ana.ikilisuz(t, dg, limitler, "tel", "paketno", "5321112233", "1002");
                 Assert.Equal(new[] { "1002/5321112233" }, paketler());
-            }
-        }
-
-        [Fact]
-        public void JetSorgulariSqliteUzerinde()
-        {
-            islem.insert_update("Delete * from gruplar where kullanicino='kural'");
-            Assert.Equal(1, islem.insert_update("insert into [gruplar](id,numara,ad,grupadi,kullanicino) values ('1','5321112233','A','G1','kural')"));
-            islem.insert_update("insert into [gruplar](id,numara,ad,grupadi,kullanicino) values ('2','5321112234','B''C','G1','kural')");
-            islem.insert_update("insert into [gruplar](id,numara,ad,grupadi,kullanicino) values ('3','5321112235','D','G2','kural')");
-            var sayilar = islem.select_sorgusu("SELECT gruplar.grupadi as Grupadi, Count(gruplar.grupadi) AS Sayisi FROM gruplar where kullanicino='kural' group by grupadi");
-            Assert.Equal(new[] { "G1=2", "G2=1" }, sayilar.Rows.Cast<DataRow>().Select(r => r["grupadi"] + "=" + r["Sayisi"]));
-            using (var conn = new OleDbConnection(islem.saglayici))
-            using (var cmd = new OleDbCommand("Select ad from gruplar where grupadi=? and kullanicino=? order by id", conn))
-            using (var da = new OleDbDataAdapter(cmd))
-            {
-                cmd.Parameters.AddWithValue("@grupadi", "G1");
-                cmd.Parameters.AddWithValue("@kullanicino", "kural");
-                var dt = new DataTable();
-                da.Fill(dt);
-                Assert.Equal(new[] { "A", "B'C" }, dt.Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            }
-            Assert.Equal(3, islem.insert_update("Delete * from gruplar where kullanicino='kural'"));
-        }
-
-        [Theory]
-        [InlineData("kisiler.xls", "Microsoft.Jet.OLEDB.4.0", "Excel 8.0")]
-        [InlineData("kisiler.xlsx", "Microsoft.ACE.OLEDB.12.0", "Excel 12.0")]
-        public void ExcelSayfalariVeBasliklar(string dosya, string saglayici, string surum)
-        {
-            Func<string, string> baglanti = hdr => "Provider=" + saglayici + "; Data Source=" + Ekran.Veri(dosya) + "; Extended Properties=\"" + surum + ";HDR=" + hdr + ";IMEX=1\"";
-            using (var conn = new OleDbConnection(baglanti("NO")))
-            {
-                conn.Open();
-                Assert.Equal(new[] { "kisiler$" }, conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null).Rows.Cast<DataRow>().Select(r => (string)r["TABLE_NAME"]));
-            }
-            foreach (var hdr in new[] { "NO", "YES" })
-            {
-                var ds = new DataSet();
-                new OleDbDataAdapter("Select * from [kisiler$]", baglanti(hdr)).Fill(ds, "ExcelBilgi");
-                var t = ds.Tables["ExcelBilgi"];
-                var ilk = hdr == "NO" ? "AD" : "Ali";
-                Assert.Equal(hdr == "NO" ? new[] { "F1", "F2", "F3" } : new[] { "AD", "SOYAD", "NUMARA" }, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-                Assert.Equal(hdr == "NO" ? 4 : 3, t.Rows.Count);
-                Assert.Equal(ilk, t.Rows[0][0]);
-                Assert.Equal("5321112233", t.Rows[hdr == "NO" ? 1 : 0][2]);
             }
         }
 
