@@ -588,7 +588,7 @@ namespace RenbeNia
         {
             // Mono'da Application.Exit bu olayı yeniden tetikler; sonsuz döngüye girmesin.
             FormClosing -= frmANA_FormClosing;
-            // Mono tepsi simgesini çıkışta kaldırmazsa sonradan kapanmış X bağlantısında çöker.
+            // Mono tepsi simgesini burada kaldırmazsa sonra kapanmış X bağlantısında dener; süreç takılır ya da çöker.
             nTfyicn.Dispose();
             Application.Exit();
             Application.ExitThread();
