@@ -360,6 +360,8 @@ namespace RenbeNia
         {
             if (CBsayfalar.SelectedIndex > -1)
             {
+                foreach (ComboBox cb in new[] { excelad, excelsoyad, excelnumara }) cb.Items.Clear();
+                foreach (ComboBox cb in new[] { excelaciklama, exceldogum, excelevlilik }) { cb.Items.Clear(); cb.Items.Add("YOK"); }
                 dosyaisle(uzanti, CBsayfalar.Text);
             }
         }
@@ -376,6 +378,10 @@ namespace RenbeNia
 
         private void arkaplanisleri_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                islem.HataGoster("Toplam " + eklenen + " kişi eklendikten sonra hata oluştu:\n" + e.Error.Message);
+            }
             if (eklenen > 0)
             {
                 frm.degisiklikvar = true;

@@ -39,7 +39,7 @@ namespace RenbeNia
             {
                 islem.EnableToolstripButton(ts1, solPanel_GrupIndir, false);
                 islem.EnableToolstripButton(ts1, solPanel_OrjinatorTalep, false);
-                string veri = islem.GetVeri("http://www.mesajpaneli.example/panel/grupapi.php?kulad=" + KUL_KULAD + "&sifre=" + KUL_SIFRE + "&kno=" + KUL_BAYINO);
+                string veri = islem.GetVeri("http://www.mesajpaneli.example/panel/grupapi.php?kulad=" + Uri.EscapeDataString(KUL_KULAD) + "&sifre=" + Uri.EscapeDataString(KUL_SIFRE) + "&kno=" + KUL_BAYINO);
                 ds.ReadXml(new StringReader(veri));
                 if (ds.Tables.Count > 0)
                 {
@@ -67,7 +67,7 @@ namespace RenbeNia
         {
             using (var ds = new DataSet())
             {
-                string veri = islem.GetVeri("http://www.mesajpaneli.example/panel/rehberapi.php?kulad=" + KUL_KULAD + "&sifre=" + KUL_SIFRE + "&grup=" + x + "&kno=" + KUL_BAYINO);
+                string veri = islem.GetVeri("http://www.mesajpaneli.example/panel/rehberapi.php?kulad=" + Uri.EscapeDataString(KUL_KULAD) + "&sifre=" + Uri.EscapeDataString(KUL_SIFRE) + "&grup=" + x + "&kno=" + KUL_BAYINO);
                 ds.ReadXml(new StringReader(veri));
 
                 if (ds.Tables.Count > 0)
@@ -101,7 +101,7 @@ namespace RenbeNia
 
         public void orjinatorlerial()
         {
-            orjDtaYkle.RunWorkerAsync();
+            if (!orjDtaYkle.IsBusy) orjDtaYkle.RunWorkerAsync();
         }
 
         private void orjDtaYkle_DoWork(object sender, DoWorkEventArgs e)
@@ -124,9 +124,12 @@ namespace RenbeNia
                     dizi = hizmet.Split('*');
                     if (dgOrjinatorlerim.Columns.Count < 2)
                     {
-                        dgOrjinatorlerim.Columns.Add("Durum", "Durum");
-                        dgOrjinatorlerim.Columns.Add("Orginator", "Orginator");
-                        dgOrjinatorlerim.Columns.Add("Aciklama", "Aciklama");
+                        dgOrjinatorlerim.Invoke(new MethodInvoker(() =>
+                        {
+                            dgOrjinatorlerim.Columns.Add("Durum", "Durum");
+                            dgOrjinatorlerim.Columns.Add("Orginator", "Orginator");
+                            dgOrjinatorlerim.Columns.Add("Aciklama", "Aciklama");
+                        }));
                     }
                     islem.DataGridRowsClear(dgOrjinatorlerim, true);
                     foreach (string diziler in dizi)
@@ -332,7 +335,7 @@ namespace RenbeNia
                 Anatarih = dtpKMESAJtarih.Value;
                 (new System.Threading.Thread(() =>
                 {
-                    islem.SetEnableControl(btGSMSgonder, false);
+                    islem.SetEnableControl(btKMESAJgonder, false);
                     using (smsgonder dp = new smsgonder())
                     {
                         dp.KULLANICIADI = KUL_KULAD;

@@ -213,7 +213,6 @@ namespace RenbeNia
                                       !islem.GetControlChecked(cbESMSturkce)
                                           ? islem.MesajDuzenleyici(thrd)
                                           : thrd;
-                                gonderilecekmesaj = islem.KodaCevir(gonderilecekmesaj);
                                 var sonnumara = string.Empty;
                                 var secilinum = islem.GetControlText(cbESMSnumarasutunu);
                                 foreach (var dr in gonlist.Rows.Cast<DataRow>())
@@ -223,7 +222,8 @@ namespace RenbeNia
                                         var ss = new StringBuilder(gonderilecekmesaj);
                                         foreach (string t in NumaraSutunu.Items)
                                         {
-                                            ss.Replace("[" + t + "]", dr[t].ToString());
+                                            // the column name is changed as the message was (normal SMS: Turkish letters to Latin)
+                                            ss.Replace("[" + (gonderilecekmesaj == thrd ? t : islem.MesajDuzenleyici(t)) + "]", dr[t].ToString());
                                         }
                                         sFRM.mesajhafizayaal(sonnumara, islem.KodaCevir(ss.ToString()), tarih);
                                     }
@@ -521,7 +521,7 @@ namespace RenbeNia
             }
             else
             {
-                var adres = "http://www.sms-panel.example/panel/raporsorgulamaXML.php?kullanicino=" + KUL_BAYINO + "&kullaniciadi=" + KUL_KULAD + "&sifre=" + KUL_SIFRE + "&tarihim=" + dtpRAPORilktarih.Value.ToString("yyyy-MM-dd") + "&tarihimson=" + dtpRAPORsontarih.Value.ToString("yyyy-MM-dd");
+                var adres = "http://www.sms-panel.example/panel/raporsorgulamaXML.php?kullanicino=" + KUL_BAYINO + "&kullaniciadi=" + Uri.EscapeDataString(KUL_KULAD) + "&sifre=" + Uri.EscapeDataString(KUL_SIFRE) + "&tarihim=" + dtpRAPORilktarih.Value.ToString("yyyy-MM-dd") + "&tarihimson=" + dtpRAPORsontarih.Value.ToString("yyyy-MM-dd");
                 var u = new Uri(adres);
                 SMSRAPORKAPAT();
                 dgvRAPORraporlar.SuspendLayout();
@@ -534,17 +534,17 @@ namespace RenbeNia
                         if (args.Cancelled)
                             Console.WriteLine("Canceled");
                         else if (args.Error != null)
-                            Console.WriteLine("Exception: " + args.Error.Message);
+                            islem.HataGoster(args.Error.Message);
                         else
                         {
-                            var sr = new StringReader(args.Result);
-                            var ds = new DataSet();
-                            using (var xr = XmlReader.Create(sr, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
-                            {
-                                ds.ReadXml(xr);
-                            }
                             try
                             {
+                                var sr = new StringReader(args.Result);
+                                var ds = new DataSet();
+                                using (var xr = XmlReader.Create(sr, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
+                                {
+                                    ds.ReadXml(xr);
+                                }
                                 if (ds.Tables.Count > 0)
                                 {
                                     DT_smsRAPOR = ds.Tables[0];
@@ -604,6 +604,7 @@ namespace RenbeNia
             {
                 islem.HataGoster(exception.Message);
                 Close();
+                return;
             }
             islem.birimfiyat = double.Parse(b_birim.Text.Replace(".", ",").Replace(" ", "").Replace("TL", ""));
             gruplarigoster();

@@ -264,8 +264,13 @@ namespace RenbeNia
         public frmANA()
         {
             InitializeComponent();
-            Region = Region.FromHrgn(CreateRoundRectRgn(2,  5, Width - 5, Height, 100, 100));
+            IntPtr bolge = CreateRoundRectRgn(2,  5, Width - 5, Height, 100, 100);
+            Region = Region.FromHrgn(bolge);
+            DeleteObject(bolge);
         }
+
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         [DllImport("Gdi32.dll")]
         private static extern IntPtr CreateRoundRectRgn(
@@ -359,9 +364,8 @@ namespace RenbeNia
             if (islem.select_sorgusu("Select * from sablonlar where sablonismi='" + SqlMetni(sablonismi) + "'").Rows.Count < 1)
             {
                 if (
-                    islem.insert_update("Insert into sablonlar (sablonismi,sablon,kullanicino) values('" +
-                                        SqlMetni(sablonismi) + "','" +
-                                        islem.GuvenlikAl(sablon) + "','" + SqlMetni(KUL_BAYINO) + "')") > 0)
+                    islem.insert_update("Insert into sablonlar (sablonismi,sablon,kullanicino) values(?,?,?)",
+                                        sablonismi, islem.GuvenlikAl(sablon), KUL_BAYINO) > 0)
                 {
                     islem.BilgiGoster(sablonismi + " Şablonu Başarılı bir şekilde kaydedildi.");
                     sablonlarial();
@@ -538,7 +542,7 @@ namespace RenbeNia
 
         private void solPanel_GrupIndir_Click(object sender, EventArgs e)
         {
-            grpIsimIndr.RunWorkerAsync();
+            if (!grpIsimIndr.IsBusy) grpIsimIndr.RunWorkerAsync();
         }
 
         private void solPanel_GrupDuzenle_Click(object sender, EventArgs e)
@@ -597,7 +601,7 @@ namespace RenbeNia
 
         private void solPanel_KayitliMesajlar_Click(object sender, EventArgs e)
         {
-            kaytlMSJykl.RunWorkerAsync();
+            if (!kaytlMSJykl.IsBusy) kaytlMSJykl.RunWorkerAsync();
         }
 
         private void solPanel_OdemeIslemleri_Click(object sender, EventArgs e)
@@ -643,7 +647,7 @@ namespace RenbeNia
                 var target = url;
                 string targetFrameName = "";
                 byte[] postData = null;
-                var e = "data=" + KUL_BAYINO + ":,:" + KUL_KULAD + ":,:" + KUL_SIFRE;
+                var e = "data=" + Uri.EscapeDataString(KUL_BAYINO + ":,:" + KUL_KULAD + ":,:" + KUL_SIFRE);
                 postData = System.Text.Encoding.UTF8.GetBytes(e);
                 var header = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine;
 

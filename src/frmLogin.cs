@@ -26,6 +26,8 @@ namespace RenbeNia
         int nWidthEllipse, // width of ellipse
         int nHeightEllipse // height of ellipse
         );
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         public frmLogin()
         {
             InitializeComponent();
@@ -85,6 +87,7 @@ namespace RenbeNia
         {
             LorrarioSmsWebServicePortTypeClient _menu = new LorrarioSmsWebServicePortTypeClient();
             string sonuc = _menu.UyeBilgisiSorgula(txUyekod.Text, txKulAd.Text, txSifre.Text);
+            _menu.Close();
             if (sonuc.Contains("HATA:Kullanici bulunamadi"))
             {
                 yanlis();
@@ -93,6 +96,12 @@ namespace RenbeNia
             else
             {
                 string[] parca = sonuc.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
+                if (parca.Length < 10)
+                {
+                    islem.HataGoster(sonuc);
+                    btGiris.Enabled = true;
+                    return;
+                }
                 string uyek = parca[0].Split('=')[1].Trim();
                 string bakiye = parca[1].Split('=')[1].Trim();
                 string birimfiyat = parca[2].Split('=')[1].Trim();
@@ -191,7 +200,9 @@ namespace RenbeNia
                 this.Close();
                 return;
             }
-            this.Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(10, 7, this.Width - 5, this.Height, 100, 100));
+            IntPtr bolge = CreateRoundRectRgn(10, 7, this.Width - 5, this.Height, 100, 100);
+            this.Region = System.Drawing.Region.FromHrgn(bolge);
+            DeleteObject(bolge);
             txUyekod.Focus();
             AyarCEK();
         }

@@ -59,14 +59,15 @@ namespace RenbeNia {
                             if(islem.SoruSor("Bir adet veri girişi olacaktır Onaylıyormusunuz?")) {
                                 aa = islem.insert_update("Insert into gruplar(numara,ad,soyad,aciklama,grupadi,dogum,evlilik,dsms,esms,kullanicino) values('" + tirnak(numaraSahte) + "','" + tirnak(islem.BuyugeCevir(Tad.Text)) + "','" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "','" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "','" + tirnak(CBgrupadi.Text) + "','" + dogum + "','" + evlilk + "','" + dsms + "','" + esms + "','" + tirnak(Lkullanicino.Text) + "')");
                                 if(aa > 0) islem.BilgiGoster("Kişi eklendi."); else islem.HataGoster("Kişi eklenemedi!");
+                                Close();
                             }
                         } else {
                             if(islem.SoruSor("Belirttiğiniz şekilde güncellenecektir Onaylıyor musunuz")) {
                                 aa = islem.insert_update("Update gruplar set numara='" + tirnak(numaraSahte) + "',ad='" + tirnak(islem.BuyugeCevir(Tad.Text)) + "',soyad='" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "',aciklama='" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "',grupadi='" + tirnak(CBgrupadi.Text) + "',dogum='" + dogum + "',evlilik='" + evlilk + "',dsms='" + dsms + "',esms='" + esms + "' where ids=" + Tid.Text + "");
                                 if(aa > 0) islem.BilgiGoster("Kişi güncellendi."); else islem.HataGoster("Kişi güncellenemedi!");
+                                Close();
                             }
                         }
-                        Close();
                     } else { islem.HataGoster("Numarayı kontrol ediniz!"); }
                 } else { islem.HataGoster("Ad-Soyad boş bırakmayınız!"); }
             } else { islem.BilgiGoster("Bir Grup ismi seçmelisiniz\nYada yeni bir grup ismi yazmalısınız."); }

@@ -81,11 +81,12 @@ namespace RenbeNia
             }
         }
 
-        public int insert_update(string query)
+        public int insert_update(string query, params object[] degerler)
         {
             using (OleDbConnection conn = new OleDbConnection(saglayici))
             using (OleDbCommand cmd = new OleDbCommand(query, conn))
             {
+                foreach (object deger in degerler) cmd.Parameters.AddWithValue("?", deger);
                 conn.Open();
                 int ret = cmd.ExecuteNonQuery();
                 conn.Close();
@@ -99,7 +100,7 @@ namespace RenbeNia
                 DateTime t1 = DateTime.Now;
                 wc.Proxy = null;
                 wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
-                byte[] postData = Encoding.UTF8.GetBytes("data=" + veri);
+                byte[] postData = Encoding.UTF8.GetBytes("data=" + Uri.EscapeDataString(veri));
                 byte[] responseData = wc.UploadData(url, "POST", postData);
                 char[] respose = Encoding.UTF8.GetChars(responseData);
                 DateTime t2 = DateTime.Now;
@@ -355,6 +356,10 @@ namespace RenbeNia
                 else if (bb >= 766 && bb <= 918)
                 {
                     sayi = 6;
+                }
+                else if (bb >= 919)
+                {
+                    sayi = 7;
                 }
             }
 

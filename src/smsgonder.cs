@@ -61,13 +61,13 @@ namespace RenbeNia
         }
         private void btnkaydet_Click(object sender, EventArgs e)
         {
-            mesajkaydet.RunWorkerAsync();
+            if (!mesajkaydet.IsBusy) mesajkaydet.RunWorkerAsync();
         }
         public string GonderimSekli = "";
         private void btngonder_Click(object sender, EventArgs e)
         {
             // Nothing is sent without a connection or with an empty grid.
-            if (islem.internet_varmi() && dgMsj.Rows.Count > 0)
+            if (islem.internet_varmi() && dgMsj.Rows.Count > 0 && !tekligonder.IsBusy && !coklugonder.IsBusy)
             {
                 // The scheduled time is read only from the third cell of the first grid row. It
                 // applies to every batch.
@@ -120,7 +120,7 @@ namespace RenbeNia
         private delegate void SetValueDelegate(ProgressBar control, int text);
         /// <summary>
         /// When called from a worker thread, the method re-runs on the grid's thread and returns
-        /// the grid's DataSource cast to DataTable.
+        /// a new DataTable with the grid's columns and cell values.
         /// </summary>
         public DataTable DataGridWithoutDSTODatatable(DataGridView dgv)
         {
@@ -141,7 +141,7 @@ namespace RenbeNia
                     }
                     dt.Rows.Add(_ravi);
                 }
-                return (DataTable)(dgv.DataSource);
+                return dt;
             }
             else
             {
@@ -165,6 +165,8 @@ namespace RenbeNia
                 // other rows contribute only their numbers.
                 string msj = dt_SMSLER.Rows[0][1].ToString();
                 string cevap = "HATA";
+                // Set once a batch fails (an exception or a reply without "OK"); a later batch does not clear it.
+                bool pakethatasi = false;
                 if (dt_SMSLER.Rows.Count > kactane)
                 {
                     for (int i = 0; i < dt_SMSLER.Rows.Count; i++)
@@ -185,13 +187,15 @@ namespace RenbeNia
                                 // reply can be matched to its batch.
                                 RichTextAppendText(cevaplar, cevap + " = " + (i - kactane) + "-" + i + Environment.NewLine);
                                 sb.Clear();
-                                MesajGittimiTekli = true;
+                                pakethatasi |= !cevap.Contains("OK");
+                                MesajGittimiTekli = !pakethatasi;
                             }
                             catch
                             {
                                 RichTextAppendText(cevaplar, "HATA = " + (i - kactane) + "-" + i + Environment.NewLine);
                                 sb.Clear();
                                 MesajGittimiTekli = false;
+                                pakethatasi = true;
                             }
                         }
                         SetValue(surec, i + 1);
@@ -215,7 +219,7 @@ namespace RenbeNia
                         RichTextAppendText(cevaplar, cevap + Environment.NewLine);
                         sb.Clear();
                         SetValue(surec, dt_SMSLER.Rows.Count);
-                        MesajGittimiTekli = true;
+                        MesajGittimiTekli = !pakethatasi;
                     }
                     catch
                     {
@@ -223,42 +227,42 @@ namespace RenbeNia
                         sb.Clear();
                         MesajGittimiTekli = false;
                     }
-                    // Only the flag and reply from the most recent call are checked. A failed
-                    // earlier batch is hidden if the final call returns a reply containing "OK".
-                    if (MesajGittimiTekli && cevap.Contains("OK"))
-                    {
-                        islem.BilgiGoster("Mesaj gönderim işlemi bitmiştir.\nGelen Cevaplar;\r\n" + islem.GetControlText(cevaplar));
+                }
+                // The reply of the last call is checked, and the flag is false once any batch has
+                // failed, so a failed earlier batch also leads to the save prompt.
+                if (MesajGittimiTekli && cevap.Contains("OK"))
+                {
+                    islem.BilgiGoster("Mesaj gönderim işlemi bitmiştir.\nGelen Cevaplar;\r\n" + islem.GetControlText(cevaplar));
 
-                    }
-                    else
+                }
+                else
+                {
+                    if (islem.SoruSor("Mesajınızı gönderme aşamasında bazı sorunlarla karşılaştık.\nMesajınızı Kayıt etmek istermisiniz?"))
                     {
-                        if (islem.SoruSor("Mesajınızı gönderme aşamasında bazı sorunlarla karşılaştık.\nMesajınızı Kayıt etmek istermisiniz?"))
+                        SetValue(surec, 0);
+                        // The save name is GonderimSekli, then the upper-cased first letter of
+                        // tip, then the local time as dd-MM-yyyy HH:mm:ss, joined by "|". For
+                        // the "Normal" type the middle part is "N".
+                        string _mid = GonderimSekli + "|" + tip.ToUpper().Substring(0, 1) + "|" + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
+                        int _kactane = 0;
+                        for (int i = 0; i < dt_SMSLER.Rows.Count; i++)
                         {
-                            SetValue(surec, 0);
-                            // The save name is GonderimSekli, then the upper-cased first letter of
-                            // tip, then the local time as dd-MM-yyyy HH:mm:ss, joined by "|". For
-                            // the "Normal" type the middle part is "N".
-                            string _mid = GonderimSekli + "|" + tip.ToUpper().Substring(0, 1) + "|" + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
-                            int _kactane = 0;
-                            for (int i = 0; i < dt_SMSLER.Rows.Count; i++)
-                            {
-                                // The table is filled one insert per row. _kactane counts the
-                                // calls made, not rows confirmed by the database.
-                                islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('" + SqlMetni(dt_SMSLER.Rows[i][0]) + "','" + SqlMetni(dt_SMSLER.Rows[i][1]) + "','" + SqlMetni(KULLANICINO) + "','" + SqlMetni(_mid) + "')");
-                                SetValue(surec, i + 1);
-                                _kactane++;
-                            }
-                            if (_kactane > 0)
-                            {
-                                islem.BilgiGoster("Mesajınız başarılı bir şekilde kaydedildi.\r\n" + _mid);
-                                // Setting the flag here makes the completed handler close the form
-                                // after a successful save, just as after a successful send.
-                                MesajGittimiTekli = true;
-                            }
-                            else
-                            {
-                                islem.HataGoster("Mesajınız kaydedilirken hatalar ile karşılaşıldı!");
-                            }
+                            // The table is filled one insert per row. _kactane counts the
+                            // calls made, not rows confirmed by the database.
+                            islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('" + SqlMetni(dt_SMSLER.Rows[i][0]) + "','" + SqlMetni(dt_SMSLER.Rows[i][1]) + "','" + SqlMetni(KULLANICINO) + "','" + SqlMetni(_mid) + "')");
+                            SetValue(surec, i + 1);
+                            _kactane++;
+                        }
+                        if (_kactane > 0)
+                        {
+                            islem.BilgiGoster("Mesajınız başarılı bir şekilde kaydedildi.\r\n" + _mid);
+                            // Setting the flag here makes the completed handler close the form
+                            // after a successful save, just as after a successful send.
+                            MesajGittimiTekli = true;
+                        }
+                        else
+                        {
+                            islem.HataGoster("Mesajınız kaydedilirken hatalar ile karşılaşıldı!");
                         }
                     }
                 }
@@ -287,6 +291,7 @@ namespace RenbeNia
                 islem.SetEnableControl(btnkaydet, false);
                 StringBuilder sb = new StringBuilder();
                 string cevap = "HATA";
+                bool pakethatasi = false;
                 // The batching loop runs only when the row count exceeds kactane. Otherwise
                 // everything goes in one call.
                 if (dt_SMSLER.Rows.Count > kactane)
@@ -303,13 +308,15 @@ namespace RenbeNia
                                 cevap = oztekservis.HerBirNumarayaFarkliSmsGonder(KULLANICINO, KULLANICIADI, SIFRE, ORGINATOR, sb.ToString(), ileritarih, "", tip);
                                 RichTextAppendText(cevaplar, cevap + " = " + (i - kactane) + "-" + i + Environment.NewLine);
                                 sb.Clear();
-                                MesajGittimiCoklu = true;
+                                pakethatasi |= !cevap.Contains("OK");
+                                MesajGittimiCoklu = !pakethatasi;
                             }
                             catch
                             {
                                 RichTextAppendText(cevaplar, "HATA = " + (i - kactane) + "-" + i + Environment.NewLine);
                                 sb.Clear();
                                 MesajGittimiCoklu = false;
+                                pakethatasi = true;
                             }
                         }
                         SetValue(surec, i + 1);
@@ -331,7 +338,7 @@ namespace RenbeNia
                         RichTextAppendText(cevaplar, cevap + Environment.NewLine);
                         sb.Clear();
                         SetValue(surec, dt_SMSLER.Rows.Count);
-                        MesajGittimiCoklu = true;
+                        MesajGittimiCoklu = !pakethatasi;
                     }
                     catch
                     {

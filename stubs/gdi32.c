@@ -1,6 +1,7 @@
-/* STAND-IN for Windows' Gdi32.dll on Mono: only CreateRoundRectRgn, which frmLogin and frmANA
- * call through P/Invoke. It returns a libgdiplus region of the rounded rectangle, which Mono's
- * Region.FromHrgn takes as its handle. App.config maps Gdi32.dll to this library (dllmap). */
+/* STAND-IN for Windows' Gdi32.dll on Mono: only CreateRoundRectRgn and DeleteObject, which frmLogin
+ * and frmANA call through P/Invoke. CreateRoundRectRgn returns a libgdiplus region of the rounded
+ * rectangle, which Mono's Region.FromHrgn copies; DeleteObject frees it. App.config maps Gdi32.dll to
+ * this library (dllmap). */
 typedef void GpPath;
 typedef void GpRegion;
 extern int GdipCreatePath(int fillMode, GpPath **path);
@@ -8,6 +9,7 @@ extern int GdipAddPathArc(GpPath *path, float x, float y, float width, float hei
 extern int GdipClosePathFigure(GpPath *path);
 extern int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 extern int GdipDeletePath(GpPath *path);
+extern int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellipseWidth, int ellipseHeight)
 {
@@ -25,4 +27,9 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellipseWi
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(void *region)
+{
+    return GdipDeleteRegion(region) == 0;
 }

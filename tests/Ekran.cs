@@ -46,6 +46,7 @@ namespace RenbeNia.Tests
         string girdi;
         Exception hata;
         string dosya;
+        string veriyolu, verimetni;
 
         public Ekran()
         {
@@ -72,6 +73,16 @@ namespace RenbeNia.Tests
         public Ekran Dosya(string yol)
         {
             dosya = yol;
+            return this;
+        }
+
+        /// <summary>The stand-in's data file (the tests' copy) has the text replaced until this screen is
+        /// disposed; the stand-in reloads it at its next request.</summary>
+        public Ekran VeriDegistir(string eski, string yeni)
+        {
+            veriyolu = Environment.GetEnvironmentVariable("SMSSERVIS_VERI");
+            verimetni = File.ReadAllText(veriyolu);
+            File.WriteAllText(veriyolu, verimetni.Replace(eski, yeni));
             return this;
         }
 
@@ -199,6 +210,7 @@ namespace RenbeNia.Tests
             saat.Dispose();
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f)).Reverse().ToArray())
                 if (form.InvokeRequired) form.Invoke((MethodInvoker)form.Dispose); else form.Dispose();
+            if (verimetni != null) File.WriteAllText(veriyolu, verimetni);
             if (hata != null) throw new InvalidOperationException("Açılan pencerede hata", hata);
         }
     }

@@ -107,7 +107,7 @@ namespace RenbeNia.Tests
                     Ekran.Al<TextBox>(ud, "Tyetkili").Text = "Ali Veli";
                     Ekran.Al<MaskedTextBox>(ud, "Tceptel").Text = "5441234567";
                     Ekran.Al<TextBox>(ud, "Tkulad").Text = kulad;
-                    Ekran.Al<TextBox>(ud, "Tsifre").Text = "gizli1";
+                    Ekran.Al<TextBox>(ud, "Tsifre").Text = "gizli&1+";
                     Ekran.Al<Button>(ud, "BTgonder").PerformClick();
                 });
                 Ekran.Cagir(giris, "linkUyeDegilim_LinkClicked", null, null);
@@ -124,12 +124,10 @@ namespace RenbeNia.Tests
         public void J20_YeniSurumIndirilir()
         {
             var veri = Environment.GetEnvironmentVariable("SMSSERVIS_VERI");
-            var eski = File.ReadAllText(veri);
             var indirilen = Path.Combine(Ekran.Klasor, "RenbeNia-kurulum.txt");
             try
             {
-                File.WriteAllText(veri, eski.Replace("<surum>1.0.0.0</surum>", "<surum>1.0.1.0</surum>"));
-                using (var ekran = new Ekran())
+                using (var ekran = new Ekran().VeriDegistir("<surum>1.0.0.0</surum>", "<surum>1.0.1.0</surum>"))
                 {
                     new frmLogin().Show();
                     ekran.Mesaj("Yeni sürüm indirildi");
@@ -138,7 +136,6 @@ namespace RenbeNia.Tests
             }
             finally
             {
-                File.WriteAllText(veri, eski);
                 File.Delete(indirilen);
             }
         }

@@ -140,15 +140,15 @@ namespace RenbeNia.Tests
                 K<Button>(ana, "btESMSgozat").PerformClick();
                 var sutun = K<ComboBox>(ana, "cbESMSnumarasutunu");
                 Assert.Equal(3, ana.dgvESMSveriler.Rows.Count);
-                Assert.Equal(new[] { "AD", "SOYAD", "NUMARA" }, sutun.Items.Cast<string>());
-                sutun.SelectedItem = "NUMARA";
+                Assert.Equal(new[] { "İSİM", "SOYAD", "CEP_NO" }, sutun.Items.Cast<string>());
+                sutun.SelectedItem = "CEP_NO";
                 K<ComboBox>(ana, "cbESMSorginator").SelectedIndex = 0;
-                K<RichTextBox>(ana, "rtESMSmesaj").Text = "Sayın [AD] [SOYAD]";
+                K<RichTextBox>(ana, "rtESMSmesaj").Text = "Sayın [İSİM] [SOYAD] [CEP_NO]";
                 var giden = GondereBas(ekran);
                 K<Button>(ana, "btESMSgonder").PerformClick();
                 ekran.Bekle(() => Kalan(ana) == kalan - 2);
                 Assert.Equal("NN|0", giden().TableName);
-                Assert.Equal(new[] { "5321112233|Sayin Ali Y|67|lmaz", "5421112233|Sayin Ay|65|e Kaya" },
+                Assert.Equal(new[] { "5321112233|Sayin Ali Y|67|lmaz 5321112233", "5421112233|Sayin Ay|65|e Kaya 0 |33|542|34| 111 22 33" },
                     giden().Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
             }
         }
@@ -187,6 +187,7 @@ namespace RenbeNia.Tests
                 var kalan = Kalan(ana);
                 var liste = K<ListBox>(ana, "lbKMESAJmesajlar");
                 K<ToolStripButton>(ana, "solPanel_KayitliMesajlar").PerformClick();
+                K<ToolStripButton>(ana, "solPanel_KayitliMesajlar").PerformClick();
                 ekran.Bekle(() => liste.Items.Contains(ad) && K<TabControl>(ana, "tabANA").SelectedTab == K<TabPage>(ana, "TBkayitlimesajlar"));
                 liste.SelectedItem = ad;
                 Ekran.Tikla(liste);
@@ -213,11 +214,12 @@ namespace RenbeNia.Tests
         {
             var servis = new Sms.LorrarioSmsWebServicePortTypeClient();
             var zaman = DateTime.Now.AddMinutes(10).Date == DateTime.Today ? DateTime.Now.AddMinutes(10).ToString("yyyy-MM-dd HH:mm:ss") : "";
-            Assert.Contains("OK", servis.TekSmsiBirdenCokNumarayaGonder("12345", "demo", "demo123", "CAGLARCICEK", ",5361112233,5221112233", "Rapor", "", "", "Normal"));
-            Assert.Contains("OK", servis.TekSmsiBirdenCokNumarayaGonder("12345", "demo", "demo123", "CAGLARCICEK", ",5362223344", "Bekleyen", zaman, "", "Normal"));
-            using (var ekran = new Ekran())
+            // the member's password holds "&", which the report address carries encoded
+            using (var ekran = new Ekran().VeriDegistir("sifre=\"demo123\"", "sifre=\"demo&amp;123\""))
             {
-                var ana = ekran.GirisYap();
+                Assert.Contains("OK", servis.TekSmsiBirdenCokNumarayaGonder("12345", "demo", "demo&123", "CAGLARCICEK", ",5361112233,5221112233", "Rapor", "", "", "Normal"));
+                Assert.Contains("OK", servis.TekSmsiBirdenCokNumarayaGonder("12345", "demo", "demo&123", "CAGLARCICEK", ",5362223344", "Bekleyen", zaman, "", "Normal"));
+                var ana = ekran.GirisYap(sifre: "demo&123");
                 var grid = K<DataGridView>(ana, "dgvRAPORraporlar");
                 var adet = K<Label>(ana, "LRAPORraporadet");
                 K<ToolStripButton>(ana, "solPanel_MesajRaporu").PerformClick();

@@ -42,9 +42,10 @@ namespace RenbeNia.Tests
         {
             var islem = new ortak1();
             islem.insert_update("Delete from gruplar where kullanicino='12345'");
-            using (var ekran = new Ekran())
+            // the member's password holds "&", which the group addresses carry encoded
+            using (var ekran = new Ekran().VeriDegistir("sifre=\"demo123\"", "sifre=\"demo&amp;123\""))
             {
-                var ana = ekran.GirisYap();
+                var ana = ekran.GirisYap(sifre: "demo&123");
                 Indir(ekran, ana);
                 var sayilar = islem.select_sorgusu("Select grupadi, Count(grupadi) AS sayi from gruplar where kullanicino='12345' group by grupadi order by grupadi")
                     .Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]);
@@ -182,7 +183,7 @@ namespace RenbeNia.Tests
             {
                 var ana = ekran.GirisYap();
                 var tek = K<RichTextBox>(ana, "rtTEKmesaj");
-                tek.Text = "Kampanya metni";
+                tek.Text = "Yarın´ki kampanya";
                 K<Button>(ana, "btTEKsablonkaydet").PerformClick();
                 ekran.Girdi("kampanya");
                 K<ToolStripMenuItem>(ana, "şablonuKaydetToolStripMenuItem").PerformClick();
@@ -193,14 +194,14 @@ namespace RenbeNia.Tests
                 K<ToolStripButton>(ana, "solPanel_GrubaGonder").PerformClick();
                 K<Button>(ana, "btGSMSsablonkullan").PerformClick();
                 K<ToolStripComboBox>(ana, "sabln_combobox").SelectedItem = "KAMPANYA";
-                Assert.Equal("Kampanya metni", K<RichTextBox>(ana, "rtGSMSmesaj").Text);
+                Assert.Equal("Yarın'ki kampanya", K<RichTextBox>(ana, "rtGSMSmesaj").Text);
 
                 K<ToolStripButton>(ana, "solPanel_SablonDuzenle").PerformClick();
                 var liste = K<ListBox>(ana, "LBsablonlar");
                 liste.SelectedItem = "KAMPANYA";
                 Ekran.Tikla(liste);
                 var icerik = K<RichTextBox>(ana, "RTsablonicerik");
-                Assert.Equal("Kampanya metni", icerik.Text);
+                Assert.Equal("Yarın'ki kampanya", icerik.Text);
                 icerik.Text = "Yeni metin";
                 ekran.Cevap(true);
                 K<Button>(ana, "BTsablondegistir").PerformClick();

@@ -119,6 +119,23 @@ namespace RenbeNia.Tests
         }
 
         [Theory]
+        [InlineData("1N")]
+        [InlineData("NN")]
+        public void OncekiPaketGidemezseKaydedilir(string sekil)
+        {
+            // the first batch holds three numbers, more than the two SMS left; the last two go
+            using (var ekran = new Ekran().VeriDegistir("kalansms=\"5000\"", "kalansms=\"2\""))
+            {
+                ekran.Cevap(true);
+                var cevaplar = Cevaplar(ekran, Gonderici(sekil, 2, "CAGLARCICEK", 0, "5301000001", "5301000002", "5301000003", "5301000004", "5301000005"));
+                Assert.Equal("HATA:Yetersiz bakiye = 0-2", cevaplar[0]);
+                Assert.StartsWith("OK:PaketNo=", cevaplar[1]);
+                var mid = ekran.Mesajlar.Last().Split('\n')[1];
+                Assert.Equal(5, islem.select_sorgusu("Select * from kaydedilenmesajlar where mesajismi='" + mid + "' and numara like '530100000%'").Rows.Count);
+            }
+        }
+
+        [Theory]
         [InlineData("1N", 0, "1N|N|")]
         [InlineData("NN", 1, "NN|T|")]
         public void ReddedilenGonderimKaydedilir(string sekil, int tur, string ad)
