@@ -9,7 +9,7 @@ namespace RenbeNia.Tests
     public class GirisTestleri
     {
         [Fact]
-        public void J1_GirisEkraniAcilirAyarlariCeker()
+        public void GirisEkraniAcilirAyarlariCeker()
         {
             using (var ekran = new Ekran())
             {
@@ -44,7 +44,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J2_GirisKontrolleriVeAnaPencere()
+        public void GirisKontrolleriVeAnaPencere()
         {
             using (var ekran = new Ekran())
             {
@@ -74,7 +74,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J3_SifremiUnuttum()
+        public void SifremiUnuttum()
         {
             using (var ekran = new Ekran())
             {
@@ -94,7 +94,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J4_UyeDegilimYeniUyeyleGirer()
+        public void UyeDegilimYeniUyeyleGirer()
         {
             using (var ekran = new Ekran())
             {
@@ -121,7 +121,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J20_YeniSurumIndirilir()
+        public void YeniSurumIndirilir()
         {
             var veri = Environment.GetEnvironmentVariable("SMSSERVIS_VERI");
             var indirilen = Path.Combine(Ekran.Klasor, "RenbeNia-kurulum.txt");

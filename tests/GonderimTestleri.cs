@@ -34,7 +34,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J5_TekNumarayaGonderim()
+        public void TekNumarayaGonderim()
         {
             using (var ekran = new Ekran())
             {
@@ -72,7 +72,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J6_YapistirilanNumaralaraGonderim()
+        public void YapistirilanNumaralaraGonderim()
         {
             using (var ekran = new Ekran())
             {
@@ -98,7 +98,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J7_GrubaKisiyeOzelGonderim()
+        public void GrubaKisiyeOzelGonderim()
         {
             using (var ekran = new Ekran())
             {
@@ -129,7 +129,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J8_ExceldenGonderim()
+        public void ExceldenGonderim()
         {
             using (var ekran = new Ekran())
             {
@@ -154,7 +154,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J9_GondermekYerineKaydet()
+        public void GondermekYerineKaydet()
         {
             using (var ekran = new Ekran())
             {
@@ -175,7 +175,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J10_KayitliMesajlarGonderilirVeSilinir()
+        public void KayitliMesajlarGonderilirVeSilinir()
         {
             const string ad = "NN|T|01-12-2026 10:00:00";
             var islem = new ortak1();
@@ -210,7 +210,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J11_MesajRaporlariSuzulurVeRenklenir()
+        public void MesajRaporlariSuzulurVeRenklenir()
         {
             var servis = new Sms.LorrarioSmsWebServicePortTypeClient();
             var zaman = DateTime.Now.AddMinutes(10).Date == DateTime.Today ? DateTime.Now.AddMinutes(10).ToString("yyyy-MM-dd HH:mm:ss") : "";
@@ -247,7 +247,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J16_SmsSayaci()
+        public void SmsSayaci()
         {
             using (var ekran = new Ekran())
             {

@@ -38,7 +38,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J12_GruplarIndirilir()
+        public void GruplarIndirilir()
         {
             var islem = new ortak1();
             islem.insert_update("Delete from gruplar where kullanicino='12345'");
@@ -60,7 +60,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J13_GrupDuzenleme()
+        public void GrupDuzenleme()
         {
             using (var ekran = new Ekran())
             {
@@ -147,7 +147,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J14_OrjinatorlerVeTalep()
+        public void OrjinatorlerVeTalep()
         {
             using (var ekran = new Ekran())
             {
@@ -177,7 +177,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J15_Sablonlar()
+        public void Sablonlar()
         {
             using (var ekran = new Ekran())
             {

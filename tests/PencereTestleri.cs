@@ -13,7 +13,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J17_HesapBilgileriYenilenir()
+        public void HesapBilgileriYenilenir()
         {
             using (var ekran = new Ekran())
             {
@@ -36,7 +36,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J18_OdemeSayfalariTarayicidaAcilir()
+        public void OdemeSayfalariTarayicidaAcilir()
         {
             using (var ekran = new Ekran())
             {
@@ -48,7 +48,7 @@ namespace RenbeNia.Tests
         }
 
         [Fact]
-        public void J19_PencereSurukleKucultKapat()
+        public void PencereSurukleKucultKapat()
         {
             using (var ekran = new Ekran())
             {
