@@ -315,10 +315,10 @@ namespace RenbeNia
 
         private void SagAltBilgiGoster(string mesaj)
         {
-            var nesne = new c();
+            var nesne = new SagAltBilgi();
             nesne.mesaj = mesaj;
-            nesne.am = this;
-            Invoke((MethodInvoker) nesne.an);
+            nesne.anaform = this;
+            Invoke((MethodInvoker) nesne.goster);
         }
 
         public void SetProgressBarValue(StatusStrip ss, ToolStripProgressBar pb, int value)

@@ -5,14 +5,14 @@ namespace RenbeNia
     /// <summary>
     /// Shows a message at the bottom right of the screen, as a balloon of the main window's tray icon.
     /// </summary>
-    class c
+    class SagAltBilgi
     {
         public string mesaj;
-        public frmANA am;
+        public frmANA anaform;
 
-        public void an()
+        public void goster()
         {
-            am.nTfyicn.ShowBalloonTip(3000, am.nTfyicn.Text, mesaj, ToolTipIcon.Info);
+            anaform.nTfyicn.ShowBalloonTip(3000, anaform.nTfyicn.Text, mesaj, ToolTipIcon.Info);
         }
     }
 }
