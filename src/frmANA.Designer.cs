@@ -933,8 +933,8 @@ namespace RenbeNia
             this.rtCOKnumaralar.Size = new System.Drawing.Size(230, 330);
             this.rtCOKnumaralar.TabIndex = 2;
             this.rtCOKnumaralar.Text = "";
-            this.rtCOKnumaralar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rbCOKnumaralar_KeyDown);
-            this.rtCOKnumaralar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.rbCOKnumaralar_KeyPress);
+            this.rtCOKnumaralar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rtCOKnumaralar_KeyDown);
+            this.rtCOKnumaralar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.rtCOKnumaralar_KeyPress);
             // 
             // LCOKkontrolet
             // 

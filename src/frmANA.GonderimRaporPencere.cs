@@ -30,7 +30,7 @@ namespace RenbeNia
                {
                    islem.SetEnableControl(btGSMSgonder, false);
 
-                   var thrd = islem.GetControlText(rtGSMSmesaj);
+                   var mesajmetni = islem.GetControlText(rtGSMSmesaj);
                    using (var sFRM = new smsgonder
                       {
                           KULLANICIADI = KUL_KULAD,
@@ -50,14 +50,14 @@ namespace RenbeNia
                            SetProgressBarMaxValue(durumCUBUGU, progressbar, gonlist.Rows.Count);
                            SetProgressBarValue(durumCUBUGU, progressbar, 0);
                            var sayac = 0;
-                           if (thrd.Contains("[ad]") || thrd.Contains("[soyad]"))
+                           if (mesajmetni.Contains("[ad]") || mesajmetni.Contains("[soyad]"))
                            {
                                sFRM.GonderimSekli = "NN";
                                sFRM.kactane = SMSGonderimAdetiNN;
                                var gonderilecekmesaj =
                                      !islem.GetControlChecked(cbGSMSturkce)
-                                         ? islem.MesajDuzenleyici(thrd)
-                                         : thrd;
+                                         ? islem.MesajDuzenleyici(mesajmetni)
+                                         : mesajmetni;
 
                                foreach (var dr in gonlist.Rows.Cast<DataRow>())
                                {
@@ -80,8 +80,8 @@ namespace RenbeNia
                                sFRM.kactane = SMSGonderimAdeti1N;
                                var gonderilecekmesaj =
                                     !islem.GetControlChecked(cbGSMSturkce)
-                                        ? islem.MesajDuzenleyici(thrd)
-                                        : thrd;
+                                        ? islem.MesajDuzenleyici(mesajmetni)
+                                        : mesajmetni;
                                gonderilecekmesaj = islem.KodaCevir(gonderilecekmesaj);
                                foreach (DataRow dr in gonlist.Rows)
                                {
@@ -185,7 +185,7 @@ namespace RenbeNia
                     islem.SetEnableControl(btESMSgonder, false);
                     islem.SetEnableControl(cbESMSnumarasutunu, false);
 
-                    var thrd = islem.GetControlText(rtESMSmesaj);
+                    var mesajmetni = islem.GetControlText(rtESMSmesaj);
                     using (var sFRM = new smsgonder
                     {
                         KULLANICIADI = KUL_KULAD,
@@ -205,14 +205,14 @@ namespace RenbeNia
                             SetProgressBarMaxValue(durumCUBUGU, progressbar, gonlist.Rows.Count);
                             SetProgressBarValue(durumCUBUGU, progressbar, 0);
                             var sayac = 0;
-                            if (ExcelGonderimSutunuVarmi(NumaraSutunu, thrd))
+                            if (ExcelGonderimSutunuVarmi(NumaraSutunu, mesajmetni))
                             {
                                 sFRM.GonderimSekli = "NN";
                                 sFRM.kactane = SMSGonderimAdetiNN;
                                 var gonderilecekmesaj =
                                       !islem.GetControlChecked(cbESMSturkce)
-                                          ? islem.MesajDuzenleyici(thrd)
-                                          : thrd;
+                                          ? islem.MesajDuzenleyici(mesajmetni)
+                                          : mesajmetni;
                                 var sonnumara = string.Empty;
                                 var secilinum = islem.GetControlText(cbESMSnumarasutunu);
                                 foreach (var dr in gonlist.Rows.Cast<DataRow>())
@@ -223,7 +223,7 @@ namespace RenbeNia
                                         foreach (string t in NumaraSutunu.Items)
                                         {
                                             // the column name is changed as the message was (normal SMS: Turkish letters to Latin)
-                                            ss.Replace("[" + (gonderilecekmesaj == thrd ? t : islem.MesajDuzenleyici(t)) + "]", dr[t].ToString());
+                                            ss.Replace("[" + (gonderilecekmesaj == mesajmetni ? t : islem.MesajDuzenleyici(t)) + "]", dr[t].ToString());
                                         }
                                         sFRM.mesajhafizayaal(sonnumara, islem.KodaCevir(ss.ToString()), tarih);
                                     }
@@ -243,8 +243,8 @@ namespace RenbeNia
                                 sFRM.kactane = SMSGonderimAdeti1N;
                                 var gonderilecekmesaj =
                                      !islem.GetControlChecked(cbESMSturkce)
-                                         ? islem.MesajDuzenleyici(thrd)
-                                         : thrd;
+                                         ? islem.MesajDuzenleyici(mesajmetni)
+                                         : mesajmetni;
                                 gonderilecekmesaj = islem.KodaCevir(gonderilecekmesaj);
 
                                 var sonnumara = string.Empty;

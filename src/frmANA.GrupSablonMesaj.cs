@@ -344,16 +344,16 @@ namespace RenbeNia
                         dp.ORGINATOR = islem.GetControlText(cbKMESAJorginator);
                         dp.ileritarihvarmi = islem.GetControlChecked(cbKMESAJileritarih);
                         DataTable numaralar = islem.DataGridTODatatable(dgvKMESAJmesajlar);
-                        string mesaj = "", numara = ""; numara = guncelKayitlimesaj.Split('|')[0]; mesaj = guncelKayitlimesaj.Split('|')[1];
-                        dp.tur.SelectedIndex = mesaj == "T" ? 1 : 0;
+                        string gonderimsekli = guncelKayitlimesaj.Split('|')[0], mesajturu = guncelKayitlimesaj.Split('|')[1];
+                        dp.tur.SelectedIndex = mesajturu == "T" ? 1 : 0;
                         dp.dt_SMSLER.Columns.Add("Numara", typeof(string));
                         dp.dt_SMSLER.Columns.Add("Mesaj", typeof(string));
                         dp.dt_SMSLER.Columns.Add("Tarih", typeof(string));
                         string tarihstring = islem.GetControlChecked(cbKMESAJileritarih) ? Anatarih.ToString("yyyy-MM-dd").Replace(".", "-") + " " + islem.GetControlText(mtKMESAJsaat) + ":00" : "";
                         SetProgressBarMaxValue(durumCUBUGU, progressbar, numaralar.Rows.Count);
                         SetProgressBarValue(durumCUBUGU, progressbar, 0);
-                        dp.GonderimSekli = numara;
-                        dp.kactane = numara == "NN" ? SMSGonderimAdetiNN : SMSGonderimAdeti1N;
+                        dp.GonderimSekli = gonderimsekli;
+                        dp.kactane = gonderimsekli == "NN" ? SMSGonderimAdetiNN : SMSGonderimAdeti1N;
                         int sayi = 0;
                         foreach (DataRow dat in numaralar.Rows)
                         {
@@ -452,7 +452,7 @@ namespace RenbeNia
             LCOKsmsadeti.Text = islem.mesajhesapla(rtCOKmesaj.Text, cbCOKturkce.Checked, rtCOKmesaj.Lines.Count() > 1 ? rtCOKmesaj.Lines.Count() - 1 : 0);
         }
 
-        private void rbCOKnumaralar_KeyPress(object sender, KeyPressEventArgs e)
+        private void rtCOKnumaralar_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (coklugonderimnumaralarcheckedildimi)
             {
@@ -462,7 +462,7 @@ namespace RenbeNia
             }
         }
 
-        private void rbCOKnumaralar_KeyDown(object sender, KeyEventArgs e)
+        private void rtCOKnumaralar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.V)
             {

@@ -85,9 +85,9 @@ namespace RenbeNia
         }
         public void analiz()
         {
-            LorrarioSmsWebServicePortTypeClient _menu = new LorrarioSmsWebServicePortTypeClient();
-            string sonuc = _menu.UyeBilgisiSorgula(txUyekod.Text, txKulAd.Text, txSifre.Text);
-            _menu.Close();
+            LorrarioSmsWebServicePortTypeClient servis = new LorrarioSmsWebServicePortTypeClient();
+            string sonuc = servis.UyeBilgisiSorgula(txUyekod.Text, txKulAd.Text, txSifre.Text);
+            servis.Close();
             if (sonuc.Contains("HATA:Kullanici bulunamadi"))
             {
                 yanlis();

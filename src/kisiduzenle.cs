@@ -6,7 +6,7 @@ namespace RenbeNia {
 #pragma warning disable CS1591 // XML comments yoksa hatırlat
     public partial class kisiduzenle : Form {
         readonly ortak1 islem = new ortak1();
-        int aa = 0;
+        int etkilenen = 0;
         readonly grupduzenle frm = null;
         readonly frmANA frmA = null;
 
@@ -53,18 +53,18 @@ namespace RenbeNia {
             ileritarihdurumlari();
             if(CBgrupadi.Text.Trim().Length > 0) {
                 if(!String.IsNullOrEmpty(Tad.Text) && !String.IsNullOrEmpty(Tsoyad.Text)) {
-                    string numaraSahte = "";
-                    if(islem.numaravalidmi(Tnumara.Text, out numaraSahte)) {
+                    string gecerlinumara = "";
+                    if(islem.numaravalidmi(Tnumara.Text, out gecerlinumara)) {
                         if(Tid.Text == "") {
                             if(islem.SoruSor("Bir adet veri girişi olacaktır Onaylıyormusunuz?")) {
-                                aa = islem.insert_update("Insert into gruplar(numara,ad,soyad,aciklama,grupadi,dogum,evlilik,dsms,esms,kullanicino) values('" + tirnak(numaraSahte) + "','" + tirnak(islem.BuyugeCevir(Tad.Text)) + "','" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "','" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "','" + tirnak(CBgrupadi.Text) + "','" + dogum + "','" + evlilk + "','" + dsms + "','" + esms + "','" + tirnak(Lkullanicino.Text) + "')");
-                                if(aa > 0) islem.BilgiGoster("Kişi eklendi."); else islem.HataGoster("Kişi eklenemedi!");
+                                etkilenen = islem.insert_update("Insert into gruplar(numara,ad,soyad,aciklama,grupadi,dogum,evlilik,dsms,esms,kullanicino) values('" + tirnak(gecerlinumara) + "','" + tirnak(islem.BuyugeCevir(Tad.Text)) + "','" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "','" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "','" + tirnak(CBgrupadi.Text) + "','" + dogum + "','" + evlilk + "','" + dsms + "','" + esms + "','" + tirnak(Lkullanicino.Text) + "')");
+                                if(etkilenen > 0) islem.BilgiGoster("Kişi eklendi."); else islem.HataGoster("Kişi eklenemedi!");
                                 Close();
                             }
                         } else {
                             if(islem.SoruSor("Belirttiğiniz şekilde güncellenecektir Onaylıyor musunuz")) {
-                                aa = islem.insert_update("Update gruplar set numara='" + tirnak(numaraSahte) + "',ad='" + tirnak(islem.BuyugeCevir(Tad.Text)) + "',soyad='" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "',aciklama='" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "',grupadi='" + tirnak(CBgrupadi.Text) + "',dogum='" + dogum + "',evlilik='" + evlilk + "',dsms='" + dsms + "',esms='" + esms + "' where ids=" + Tid.Text + "");
-                                if(aa > 0) islem.BilgiGoster("Kişi güncellendi."); else islem.HataGoster("Kişi güncellenemedi!");
+                                etkilenen = islem.insert_update("Update gruplar set numara='" + tirnak(gecerlinumara) + "',ad='" + tirnak(islem.BuyugeCevir(Tad.Text)) + "',soyad='" + tirnak(islem.BuyugeCevir(Tsoyad.Text)) + "',aciklama='" + tirnak(islem.BuyugeCevir(Taciklama.Text)) + "',grupadi='" + tirnak(CBgrupadi.Text) + "',dogum='" + dogum + "',evlilik='" + evlilk + "',dsms='" + dsms + "',esms='" + esms + "' where ids=" + Tid.Text + "");
+                                if(etkilenen > 0) islem.BilgiGoster("Kişi güncellendi."); else islem.HataGoster("Kişi güncellenemedi!");
                                 Close();
                             }
                         }
@@ -78,7 +78,7 @@ namespace RenbeNia {
         }
 
         private void kisiduzenle_FormClosed(object sender, FormClosedEventArgs e) {
-            if(frm != null) { frm.degisiklikvar |= aa > 0; frm.BTyenile.PerformClick(); }
+            if(frm != null) { frm.degisiklikvar |= etkilenen > 0; frm.BTyenile.PerformClick(); }
             if(frmA != null) {
                 frmA.gruplarigoster();
             }

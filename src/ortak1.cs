@@ -70,7 +70,7 @@ namespace RenbeNia
         private readonly char[] IkiKarakterler = new char[] { 'ç', 'Ç', 'ş', 'Ş', 'ğ', 'Ğ', 'ı', 'İ', '€', '{', '}', '[', '~', ']', '^', '\\', '|' };
         private readonly char[] IkiKarakterlerStandart = new char[] { '€', '{', '}', '[', '~', ']', '^', '\\', '|' };
         #endregion
-        public int bb = 0;
+        public int karaktersayisi = 0;
         public DataTable select_sorgusu(string sorgu)
         {
             using (OleDbDataAdapter ole = new OleDbDataAdapter(sorgu, saglayici))
@@ -277,45 +277,45 @@ namespace RenbeNia
         }
         public string mesajhesapla(string mesaj, bool turkcemi, int enter)
         {
-            bb = mesaj.Length + enter;
+            karaktersayisi = mesaj.Length + enter;
             if (turkcemi)
             {
                 foreach (var item in mesaj)
                 {
                     if (turkcesmsicinkaraktersorgulama(item))
                     {
-                        bb++;
+                        karaktersayisi++;
                     }
                 }
-                if (bb == 0)
+                if (karaktersayisi == 0)
                 {
                     sayi = 0;
                 }
-                else if (bb <= 155)
+                else if (karaktersayisi <= 155)
                 {
                     sayi = 1;
                 }
-                else if (bb >= 156 && bb <= 294)
+                else if (karaktersayisi >= 156 && karaktersayisi <= 294)
                 {
                     sayi = 2;
                 }
-                else if (bb >= 295 && bb <= 441)
+                else if (karaktersayisi >= 295 && karaktersayisi <= 441)
                 {
                     sayi = 3;
                 }
-                else if (bb >= 442 && bb <= 588)
+                else if (karaktersayisi >= 442 && karaktersayisi <= 588)
                 {
                     sayi = 4;
                 }
-                else if (bb >= 588 && bb <= 735)
+                else if (karaktersayisi >= 588 && karaktersayisi <= 735)
                 {
                     sayi = 5;
                 }
-                else if (bb >= 736 && bb <= 882)
+                else if (karaktersayisi >= 736 && karaktersayisi <= 882)
                 {
                     sayi = 6;
                 }
-                else if (bb >= 883)
+                else if (karaktersayisi >= 883)
                 {
                     sayi = 7;
                 }
@@ -326,44 +326,44 @@ namespace RenbeNia
                 {
                     if (standarticinkaraktersorgulama(item))
                     {
-                        bb++;
+                        karaktersayisi++;
                     }
                 }
-                if (bb == 0)
+                if (karaktersayisi == 0)
                 {
                     sayi = 0;
                 }
-                else if (bb <= 160)
+                else if (karaktersayisi <= 160)
                 {
                     sayi = 1;
                 }
-                else if (bb >= 161 && bb <= 306)
+                else if (karaktersayisi >= 161 && karaktersayisi <= 306)
                 {
                     sayi = 2;
                 }
-                else if (bb >= 307 && bb <= 459)
+                else if (karaktersayisi >= 307 && karaktersayisi <= 459)
                 {
                     sayi = 3;
                 }
-                else if (bb >= 460 && bb <= 612)
+                else if (karaktersayisi >= 460 && karaktersayisi <= 612)
                 {
                     sayi = 4;
                 }
-                else if (bb >= 613 && bb <= 765)
+                else if (karaktersayisi >= 613 && karaktersayisi <= 765)
                 {
                     sayi = 5;
                 }
-                else if (bb >= 766 && bb <= 918)
+                else if (karaktersayisi >= 766 && karaktersayisi <= 918)
                 {
                     sayi = 6;
                 }
-                else if (bb >= 919)
+                else if (karaktersayisi >= 919)
                 {
                     sayi = 7;
                 }
             }
 
-            return "[" + bb + "] Msj: " + sayi + " - " + (sayi * birimfiyat);
+            return "[" + karaktersayisi + "] Msj: " + sayi + " - " + (sayi * birimfiyat);
         }
         public string inputbox(string baslik, string ictarafyazisi)
         {

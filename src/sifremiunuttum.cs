@@ -7,7 +7,7 @@ namespace RenbeNia {
         readonly ortak1 islem = new ortak1();
         int a;
         int b;
-        readonly Random x = new Random();
+        readonly Random rastgele = new Random();
         readonly frmLogin frm;
 
         public sifremiunuttum(frmLogin _frm) {
@@ -16,8 +16,8 @@ namespace RenbeNia {
         }
 
         private void sifremiunuttum_Load(object sender, EventArgs e) {
-            a = x.Next(1, 9);
-            b = x.Next(1, 9);
+            a = rastgele.Next(1, 9);
+            b = rastgele.Next(1, 9);
             trandom.Text = a + "+" + b + "=";
         }
 

@@ -183,7 +183,7 @@ namespace RenbeNia
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.xmlpost_Load);
+            this.Load += new System.EventHandler(this.smsgonder_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgMsj)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -36,7 +36,7 @@ namespace RenbeNia
         {
             InitializeComponent();
         }
-        private void xmlpost_Load(object sender, EventArgs e)
+        private void smsgonder_Load(object sender, EventArgs e)
         {
             dgMsj.Columns[0].Width = 150;
             dgMsj.Columns[1].Width = 430;
@@ -131,15 +131,14 @@ namespace RenbeNia
                 {
                     dt.Columns.Add(dgvColumn.HeaderText);
                 }
-                DataRow _ravi;
                 foreach (DataGridViewRow dgvRow in dgv.Rows)
                 {
-                    _ravi = dt.NewRow();
+                    DataRow satir = dt.NewRow();
                     foreach (DataGridViewCell dgvCell in dgvRow.Cells)
                     {
-                        _ravi[dgvCell.ColumnIndex] = dgvCell.Value;
+                        satir[dgvCell.ColumnIndex] = dgvCell.Value;
                     }
-                    dt.Rows.Add(_ravi);
+                    dt.Rows.Add(satir);
                 }
                 return dt;
             }

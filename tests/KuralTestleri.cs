@@ -27,9 +27,9 @@ namespace RenbeNia.Tests
         public void IkiKarakterlikHarflerVeSatirlarSayilir()
         {
             islem.mesajhesapla("çş€{a", true, 2);
-            Assert.Equal(5 + 4 + 2, islem.bb);
+            Assert.Equal(5 + 4 + 2, islem.karaktersayisi);
             islem.mesajhesapla("çş€{a", false, 0);
-            Assert.Equal(5 + 2, islem.bb);
+            Assert.Equal(5 + 2, islem.karaktersayisi);
         }
 
         [Theory]
