@@ -129,7 +129,7 @@ namespace RenbeNia
 
         private void rtESMSmesaj_TextChanged(object sender, EventArgs e)
         {
-            LESMSsmsadeti.Text = dgvESMSveriler != null ? islem.mesajhesapla(rtESMSmesaj.Text, cbESMSturkce.Checked, rtESMSmesaj.Lines.Count(x => true) > 1 ? rtESMSmesaj.Lines.Count(x => true) - 1 : 0) : "-";
+            LESMSsmsadeti.Text = dgvESMSveriler != null ? islem.mesajhesapla(rtESMSmesaj.Text, cbESMSturkce.Checked, rtESMSmesaj.Lines.Count() > 1 ? rtESMSmesaj.Lines.Count() - 1 : 0) : "-";
         }
 
         private void dgvESMSveriler_DataSourceChanged(object sender, EventArgs e)
@@ -292,46 +292,38 @@ namespace RenbeNia
                 .Aggregate("", (current, dc) => current + string.Format(dc.ColumnName + " LIKE '%{0}%' OR ", aranan));
             dg.DataSource = tablo_filtrele(tablo, deyim.Substring(0, deyim.Length - 3));
 
-            string[] isimler = limitler;
-            dg_sirala(isimler, dg);
+            dg_sirala(limitler, dg);
         }
 
 
         public void teklisuz(DataTable tablo, DataGridView dg, string[] limitler, string aramasutunu1, string arama1)
         {
-            string deyim = "";
-            deyim += string.Format(aramasutunu1 + "='{0}'", (arama1 ?? "").Replace("'", "''"));
+            string deyim = string.Format(aramasutunu1 + "='{0}'", (arama1 ?? "").Replace("'", "''"));
             dg.DataSource = tablo_filtrele(tablo, deyim);
 
-            string[] isimler = limitler;
-            dg_sirala(isimler, dg);
+            dg_sirala(limitler, dg);
         }
 
         public void teklisuzLike(DataTable tablo, DataGridView dg, string[] limitler, string aramasutunu1, string arama1)
         {
-            string deyim = "";
-            deyim += string.Format(aramasutunu1 + " like '%{0}%'", (arama1 ?? "").Replace("'", "''"));
+            string deyim = string.Format(aramasutunu1 + " like '%{0}%'", (arama1 ?? "").Replace("'", "''"));
             dg.DataSource = tablo_filtrele(tablo, deyim);
 
-            string[] isimler = limitler;
-            dg_sirala(isimler, dg);
+            dg_sirala(limitler, dg);
         }
 
         public void ikilisuz(DataTable tablo, DataGridView dg, string[] limitler, string aramasutunu1, string aramasutunu2, string arama1, string arama2)
         {
-            string deyim = "";
-            deyim += string.Format(aramasutunu1 + "='{0}' AND " + aramasutunu2 + " IN ('{1}','Her Zaman')", (arama1 ?? "").Replace("'", "''"), (arama2 ?? "").Replace("'", "''"));
+            string deyim = string.Format(aramasutunu1 + "='{0}' AND " + aramasutunu2 + " IN ('{1}','Her Zaman')", (arama1 ?? "").Replace("'", "''"), (arama2 ?? "").Replace("'", "''"));
             dg.DataSource = tablo_filtrele(tablo, deyim);
 
-            string[] isimler = limitler;
-            dg_sirala(isimler, dg);
+            dg_sirala(limitler, dg);
         }
 
         public DataTable tablo_filtrele(DataTable tbl, string deyim)
         {
             tbl.DefaultView.RowFilter = deyim;
-            var dt = tbl.DefaultView.ToTable();
-            return dt;
+            return tbl.DefaultView.ToTable();
         }
 
         public void dg_sirala(string[] isimler, DataGridView dg)

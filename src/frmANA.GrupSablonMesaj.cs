@@ -115,7 +115,6 @@ namespace RenbeNia
                 islem.ComboboxControl(cbGSMSorginator, "");
                 islem.ComboboxControl(cbTEKorginator, "");
                 islem.ComboboxControl(cbKMESAJorginator, "");
-                string sms_ = "";
                 string[] dizi;
                 string[] dizig;
                 string hizmet = SmsServis.OrjinatorSorgula(KUL_BAYINO, KUL_KULAD, KUL_SIFRE, "").Replace("<br>", "*");
@@ -134,8 +133,7 @@ namespace RenbeNia
                     islem.DataGridRowsClear(dgOrjinatorlerim, true);
                     foreach (string diziler in dizi)
                     {
-                        sms_ = diziler;
-                        dizig = sms_.Split(':');
+                        dizig = diziler.Split(':');
 
                         if (dizig[0] == "1")
                         {
@@ -490,7 +488,7 @@ namespace RenbeNia
                         string[] Lines = islem.GetControlText(rtCOKnumaralar).Split("\n".ToArray(), StringSplitOptions.RemoveEmptyEntries);
                         IEnumerable<string> Distincted = Lines.Distinct();
                         islem.TextBoxAddClear(rtCOKnumaralar, 1, "");
-                        string number, numara;
+                        string number;
                         var gelenler = Distincted as string[] ?? Distincted.ToArray();
                         int tum = gelenler.Count();
                         SetProgressBarMaxValue(durumCUBUGU, progressbar, tum);
@@ -499,8 +497,7 @@ namespace RenbeNia
                         int s = 0;
                         foreach (string duzelt in gelenler)
                         {
-                            numara = duzelt;
-                            if (islem.numaravalidmi(numara, out number))
+                            if (islem.numaravalidmi(duzelt, out number))
                             {
                                 yeniler.Append(number + "\n");
                             }

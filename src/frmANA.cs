@@ -644,14 +644,10 @@ namespace RenbeNia
         {
             try
             {
-                var target = url;
-                string targetFrameName = "";
-                byte[] postData = null;
-                var e = "data=" + Uri.EscapeDataString(KUL_BAYINO + ":,:" + KUL_KULAD + ":,:" + KUL_SIFRE);
-                postData = System.Text.Encoding.UTF8.GetBytes(e);
+                byte[] postData = System.Text.Encoding.UTF8.GetBytes("data=" + Uri.EscapeDataString(KUL_BAYINO + ":,:" + KUL_KULAD + ":,:" + KUL_SIFRE));
                 var header = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine;
 
-                wb.Navigate(target, targetFrameName, postData, header);
+                wb.Navigate(url, "", postData, header);
                 tabANA.SelectedTab = TBwebbrowser;
             }
             catch

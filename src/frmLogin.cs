@@ -35,11 +35,9 @@ namespace RenbeNia
 
         public void AyarCEK()
         {
-            StringBuilder sb = new StringBuilder(islem.GetVeri("http://www.smsvendor.example/smspro/ayarcek.php"));
             using (System.Data.DataSet xds = new System.Data.DataSet())
             {
-                StringReader sr = new StringReader(sb.ToString());
-                xds.ReadXml(sr);
+                xds.ReadXml(new StringReader(islem.GetVeri("http://www.smsvendor.example/smspro/ayarcek.php")));
                 if (xds.Tables.Count > 0)
                 {
                     if (xds.Tables[0].Rows[0]["ver"].ToString() != Application.ProductVersion)

@@ -102,11 +102,10 @@ namespace RenbeNia
                 wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
                 byte[] postData = Encoding.UTF8.GetBytes("data=" + Uri.EscapeDataString(veri));
                 byte[] responseData = wc.UploadData(url, "POST", postData);
-                char[] respose = Encoding.UTF8.GetChars(responseData);
                 DateTime t2 = DateTime.Now;
                 TimeSpan t = t2.Subtract(t1);
                 Console.WriteLine(url + " - " + veri + " = " + t.Seconds + ":" + t.TotalMilliseconds.ToString("000"));
-                return new string(respose);
+                return Encoding.UTF8.GetString(responseData);
             }
         }
         public string GetVeri(string url)
@@ -126,14 +125,7 @@ namespace RenbeNia
         }
         public bool SoruSor(string mesaj)
         {
-            if (MessageBox.Show(mesaj, "", MessageBoxButtons.YesNo) == DialogResult.Yes)
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return MessageBox.Show(mesaj, "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public void BilgiGoster(string mesaj)
         {
@@ -269,11 +261,11 @@ namespace RenbeNia
 
         public bool turkcesmsicinkaraktersorgulama(char x)
         {
-            return IkiKarakterler.Contains(x) ? true : false;
+            return IkiKarakterler.Contains(x);
         }
         public bool standarticinkaraktersorgulama(char x)
         {
-            return IkiKarakterlerStandart.Contains(x) ? true : false;
+            return IkiKarakterlerStandart.Contains(x);
         }
         public string mesajhesapla(string mesaj, bool turkcemi, int enter)
         {
@@ -367,9 +359,8 @@ namespace RenbeNia
         }
         public string inputbox(string baslik, string ictarafyazisi)
         {
-            string x = Microsoft.VisualBasic.Interaction.InputBox(ictarafyazisi, baslik, "",
+            return Microsoft.VisualBasic.Interaction.InputBox(ictarafyazisi, baslik, "",
                 SystemInformation.VirtualScreen.Width / 2 - 100, SystemInformation.VirtualScreen.Height / 2 - 50);
-            return x;
         }
 
         #region tyuiParlayan
@@ -408,7 +399,7 @@ namespace RenbeNia
                 if (item == "")
                     if (hangisi == 0) ((TextBox)ctl).Clear(); else ((RichTextBox)ctl).Clear();
                 else
-                    if (hangisi == 0) ((TextBox)ctl).Text += item; else ((RichTextBox)ctl).Text += item;
+                    ctl.Text += item;
             }
         }
         private delegate void ClearItemControlDelegate(ComboBox control, string item = "");
