@@ -178,11 +178,11 @@ namespace RenbeNia.Tests
         public void KayitliMesajlarGonderilirVeSilinir()
         {
             const string ad = "NN|T|01-12-2026 10:00:00";
-            var islem = new ortak1();
-            islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('5321112233','Birinci','12345','" + ad + "')");
-            islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('5449876543','İkinci','12345','" + ad + "')");
             using (var ekran = new Ekran())
             {
+                var islem = new ortak1();
+                islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('5321112233','Birinci','12345','" + ad + "')");
+                islem.insert_update("Insert into kaydedilenmesajlar (numara,mesaj,kullanicino,mesajismi) values('5449876543','İkinci','12345','" + ad + "')");
                 var ana = ekran.GirisYap();
                 var kalan = Kalan(ana);
                 var liste = K<ListBox>(ana, "lbKMESAJmesajlar");

@@ -40,11 +40,11 @@ namespace RenbeNia.Tests
         [Fact]
         public void GruplarIndirilir()
         {
-            var islem = new ortak1();
-            islem.insert_update("Delete from gruplar where kullanicino='12345'");
             // the member's password holds "&", which the group addresses carry encoded
             using (var ekran = new Ekran().VeriDegistir("sifre=\"demo123\"", "sifre=\"demo&amp;123\""))
             {
+                var islem = new ortak1();
+                islem.insert_update("Delete from gruplar where kullanicino='12345'");
                 var ana = ekran.GirisYap(sifre: "demo&123");
                 Indir(ekran, ana);
                 var sayilar = islem.select_sorgusu("Select grupadi, Count(grupadi) AS sayi from gruplar where kullanicino='12345' group by grupadi order by grupadi")

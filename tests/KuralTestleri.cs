@@ -180,6 +180,8 @@ namespace RenbeNia.Tests
         [Fact]
         public void AyarDosyasiOkunurVeYazilir()
         {
+            // the screen driver puts a fresh ayarlar.ini where the program reads it
+            using (new Ekran()) { }
             var eski = islem.inioku("NN");
             try
             {
